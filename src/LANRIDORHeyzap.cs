@@ -14,7 +14,7 @@ public class LANRIDORHeyzap : MonoBehaviour {
 		// Reset on every enable, so the first interstitial shows about 15 seconds later (120 -
 		// 105).
 		t = 105f;
-		HeyzapAds.start("YOUR_HEYZAP_PUBLISHER_ID", HeyzapAds.FLAG_NO_OPTIONS);
+		HeyzapAds.start(publisherId, HeyzapAds.FLAG_NO_OPTIONS);
 
 		if (test) {
 			// Use this to show the mediation test suite to verify proper integration of ad networks.

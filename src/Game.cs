@@ -1,0 +1,4 @@
+public static class Game {
+	public static int checkpoint;
+	public static float elevator;
+}
