@@ -5,10 +5,8 @@ public class Explosion : MonoBehaviour {
 	void OnTriggerEnter (Collider other) {
 		if ( other.name == "Terrain")
 		{
-			GameObject fire = null;
-			
 			// If a fire clone already exists anywhere in the scene, no second one is spawned.
-			fire = GameObject.Find ("Explosion Plane(Clone)");
+			GameObject fire = GameObject.Find ("Explosion Plane(Clone)");
 			if (fire == null) 
 			{
 				fire = (GameObject)Instantiate (Resources.Load ("Explosion Plane", typeof(GameObject)));
